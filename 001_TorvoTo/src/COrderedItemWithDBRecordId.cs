@@ -1,0 +1,29 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.Xml;
+using System.Xml.Serialization.Advanced;
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CLinkHistoryItem))]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CLinkedItem))]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+public partial class COrderedItemWithDBRecordId : CItemWithDBRecordId {
+    
+    private long orderField;
+
+    /// <remarks/>
+    public long order {
+        get {
+            return this.orderField;
+        }
+        set {
+            this.orderField = value;
+        }
+    }
+}
