@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace Alrelia {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -637,6 +636,5 @@ namespace Alrelia {
             }
         }
     }
-}
 
 #pragma warning restore 1591

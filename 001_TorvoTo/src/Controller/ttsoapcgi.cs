@@ -1,4 +1,3 @@
-namespace Controller {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -783,4 +782,3 @@ namespace Controller {
             return ((int)(results[0]));
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace Jousted {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
@@ -8,10 +7,6 @@ namespace Jousted {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ttsoapcgi", Namespace="urn:testtrack-interface")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CEventDefinition))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CVersionInfo))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CUserLicense))]
@@ -170,4 +165,3 @@ namespace Jousted {
 
         public event saveTestCaseCompletedEventHandler saveTestCaseCompleted;
     }
-}

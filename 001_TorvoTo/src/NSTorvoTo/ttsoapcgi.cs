@@ -1,4 +1,3 @@
-namespace NSTorvoTo {
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
@@ -895,4 +894,3 @@ using System.Web.Services;
             }
         }
     }
-}

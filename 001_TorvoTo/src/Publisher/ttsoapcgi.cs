@@ -1,4 +1,3 @@
-namespace Publisher {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -7,9 +6,6 @@ namespace Publisher {
     using System.Web.Services;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CUserLicense))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CEventDefinition))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CProjectDataOption))]
@@ -23,7 +19,6 @@ namespace Publisher {
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CDatabaseTable))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CTableField))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CItemWithDBRecordId))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ttsoapcgi", Namespace="urn:testtrack-interface")]
     public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OngetFolderPathSeparatorOperationCompleted(object arg) {
             if ((this.getFolderPathSeparatorCompleted != null)) {
@@ -601,4 +596,3 @@ namespace Publisher {
             this.getRequirementDocumentAsync(cookie, documentNumber, name, bDownloadAttachments, null);
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace RpubWebService {
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
@@ -7,10 +6,6 @@ namespace RpubWebService {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ttsoapcgi", Namespace="urn:testtrack-interface")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CItemWithDBRecordId))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CEventDefinition))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CFile))]
@@ -634,4 +629,3 @@ namespace RpubWebService {
             this.deleteTaskByRecordIDAsync(cookie, recordID, null);
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace TTSoapCgiWebService {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -9,10 +8,6 @@ namespace TTSoapCgiWebService {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ttsoapcgi", Namespace="urn:testtrack-interface")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CInterfaceAttribInfo))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CRequirementRecord))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CFolder))]
@@ -34,22 +29,12 @@ namespace TTSoapCgiWebService {
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CVersionInfo))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CUnitProgress))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CTestRun))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CTestcase))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CTestCase))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CProjectDataOption))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CUserLicense))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CEventDefinition))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CFilter))]
     public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback getDatabaseListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getProjectListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getProjectDataOptionListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DatabaseLogonOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ProjectLogonOperationCompleted;
         
         public event cancelSaveTestCaseCompletedEventHandler cancelSaveTestCaseCompleted;
         
@@ -175,9 +160,9 @@ namespace TTSoapCgiWebService {
         }
         
         private void OngetDatabaseListOperationCompleted(object arg) {
-            if ((this.getDatabaseListCompleted != null)) {
+            if ((this.getDatabaseListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDatabaseListCompleted(this, new getDatabaseListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDatabaseListCompletedEvent(this, new getDatabaseListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +200,9 @@ namespace TTSoapCgiWebService {
         }
         
         private void OngetProjectListOperationCompleted(object arg) {
-            if ((this.getProjectListCompleted != null)) {
+            if ((this.getProjectListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectListCompleted(this, new getProjectListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectListCompletedEvent(this, new getProjectListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,9 +234,9 @@ namespace TTSoapCgiWebService {
         }
 
         private void OngetProjectDataOptionListOperationCompleted(object arg) {
-            if ((this.getProjectDataOptionListCompleted != null)) {
+            if ((this.getProjectDataOptionListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectDataOptionListCompleted(this, new getProjectDataOptionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectDataOptionListCompletedEvent(this, new getProjectDataOptionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -292,9 +277,9 @@ namespace TTSoapCgiWebService {
         }
 
         private void OnDatabaseLogonOperationCompleted(object arg) {
-            if ((this.DatabaseLogonCompleted != null)) {
+            if ((this.DatabaseLogonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DatabaseLogonCompleted(this, new DatabaseLogonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DatabaseLogonCompletedEvent(this, new DatabaseLogonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -335,9 +320,9 @@ namespace TTSoapCgiWebService {
         }
 
         private void OnProjectLogonOperationCompleted(object arg) {
-            if ((this.ProjectLogonCompleted != null)) {
+            if ((this.ProjectLogonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ProjectLogonCompleted(this, new ProjectLogonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProjectLogonCompletedEvent(this, new ProjectLogonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -354,6 +339,5 @@ namespace TTSoapCgiWebService {
                         cookie}, callback, asyncState);
         }
     }
-}
 
 #pragma warning restore 1591

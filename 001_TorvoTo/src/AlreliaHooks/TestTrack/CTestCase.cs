@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace AlreliaHooks.TestTrack {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -1551,6 +1550,5 @@ namespace AlreliaHooks.TestTrack {
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace Publisher.ttserver {
     using System.Xml.Serialization;
     
     public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientProtocol {
@@ -47,14 +46,14 @@ namespace Publisher.ttserver {
         /// The argument is always the framework's InvokeCompletedEventArgs, so the cast holds.
         /// </summary>
         private void OnDatabaseLogoffOperationCompleted(object arg) {
-            // When g is null the completed call is dropped silently. Errors are not rethrown, so a
-            // failure only surfaces through the args' Error property when g is set.
-            if ((this.g != null)) {
+            // When nothing handles DatabaseLogoffCompleted the completed call is dropped silently. Errors are not rethrown, so a
+            // failure only surfaces through the args' Error property when DatabaseLogoffCompleted has a handler.
+            if ((this.DatabaseLogoffCompletedEvent != null)) {
                 // Results, Error, Cancelled and UserState are handed over unchanged. Reading the
                 // typed result when Error is set throws in the args wrapper, so handlers should
                 // check Error first.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new DatabaseLogoffCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DatabaseLogoffCompletedEvent(this, new DatabaseLogoffCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,12 +114,12 @@ namespace Publisher.ttserver {
         }
         
         /// <summary>
-        /// When h is null the reply is discarded, including any error it carries.
+        /// When nothing handles formattedTextSupportCompleted the reply is discarded, including any error it carries.
         /// </summary>
         private void OnformattedTextSupportOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.formattedTextSupportCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new formattedTextSupportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.formattedTextSupportCompletedEvent(this, new formattedTextSupportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,12 +168,12 @@ namespace Publisher.ttserver {
         }
         
         /// <summary>
-        /// Nothing is raised while i is null, and the result is dropped.
+        /// Nothing is raised while getTableListCompleted has no handler, and the result is dropped.
         /// </summary>
         private void OngetTableListOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.getTableListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new getTableListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTableListCompletedEvent(this, new getTableListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -223,12 +222,12 @@ namespace Publisher.ttserver {
         }
         
         /// <summary>
-        /// The result is discarded while j is null.
+        /// The result is discarded while nothing handles getDropdownFieldForTableCompleted.
         /// </summary>
         private void OngetDropdownFieldForTableOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.getDropdownFieldForTableCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new getDropdownFieldForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDropdownFieldForTableCompletedEvent(this, new getDropdownFieldForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,12 +280,12 @@ namespace Publisher.ttserver {
         }
         
         /// <summary>
-        /// The reply is discarded while k is null.
+        /// The reply is discarded while nothing handles getDropdownFieldValuesForTableCompleted.
         /// </summary>
         private void OngetDropdownFieldValuesForTableOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.getDropdownFieldValuesForTableCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new getDropdownFieldValuesForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDropdownFieldValuesForTableCompletedEvent(this, new getDropdownFieldValuesForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,12 +344,12 @@ namespace Publisher.ttserver {
         }
         
         /// <summary>
-        /// The reply and any error are dropped while l is null.
+        /// The reply and any error are dropped while nothing handles addDropdownFieldValuesForTableCompleted.
         /// </summary>
         private void OnaddDropdownFieldValuesForTableOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.addDropdownFieldValuesForTableCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new addDropdownFieldValuesForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addDropdownFieldValuesForTableCompletedEvent(this, new addDropdownFieldValuesForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,12 +395,12 @@ namespace Publisher.ttserver {
         }
         
         /// <summary>
-        /// The reply is dropped while m is null.
+        /// The reply is dropped while nothing handles GetLinkDefinitionValuesCompleted.
         /// </summary>
         private void OnGetLinkDefinitionValuesOperationCompleted(object arg) {
-            if ((this.m != null)) {
+            if ((this.GetLinkDefinitionValuesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new GetLinkDefinitionValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLinkDefinitionValuesCompletedEvent(this, new GetLinkDefinitionValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,12 +449,12 @@ namespace Publisher.ttserver {
         }
         
         /// <summary>
-        /// The reply is dropped while n is null.
+        /// The reply is dropped while nothing handles getColumnsForTableCompleted.
         /// </summary>
         private void OngetColumnsForTableOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.getColumnsForTableCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new getColumnsForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getColumnsForTableCompletedEvent(this, new getColumnsForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,12 +499,12 @@ namespace Publisher.ttserver {
         }
         
         /// <summary>
-        /// The reply is dropped while o is null.
+        /// The reply is dropped while nothing handles getFilterListCompleted.
         /// </summary>
         private void OngetFilterListOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.getFilterListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new getFilterListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilterListCompletedEvent(this, new getFilterListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -553,12 +552,12 @@ namespace Publisher.ttserver {
         }
         
         /// <summary>
-        /// The reply is dropped while p is null.
+        /// The reply is dropped while nothing handles getFilterListForTableCompleted.
         /// </summary>
         private void OngetFilterListForTableOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.getFilterListForTableCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new getFilterListForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilterListForTableCompletedEvent(this, new getFilterListForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -615,12 +614,12 @@ namespace Publisher.ttserver {
         }
         
         /// <summary>
-        /// The reply is dropped while q is null.
+        /// The reply is dropped while nothing handles getRecordListForTableCompleted.
         /// </summary>
         private void OngetRecordListForTableOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.getRecordListForTableCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new getRecordListForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRecordListForTableCompletedEvent(this, new getRecordListForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -669,12 +668,12 @@ namespace Publisher.ttserver {
         }
         
         /// <summary>
-        /// The reply is dropped while r is null.
+        /// The reply is dropped while nothing handles getTestConfigCompleted.
         /// </summary>
         private void OngetTestConfigOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.getTestConfigCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new getTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTestConfigCompletedEvent(this, new getTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -722,12 +721,12 @@ namespace Publisher.ttserver {
         }
         
         /// <summary>
-        /// The reply is dropped while s is null.
+        /// The reply is dropped while nothing handles getTestConfigByRecordIDCompleted.
         /// </summary>
         private void OngetTestConfigByRecordIDOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.getTestConfigByRecordIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new getTestConfigByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTestConfigByRecordIDCompletedEvent(this, new getTestConfigByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -778,12 +777,12 @@ namespace Publisher.ttserver {
         }
         
         /// <summary>
-        /// The reply is dropped while t is null.
+        /// The reply is dropped while nothing handles addTestConfigCompleted.
         /// </summary>
         private void OnaddTestConfigOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.addTestConfigCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new addTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTestConfigCompletedEvent(this, new addTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -832,6 +831,5 @@ namespace Publisher.ttserver {
                         name}, this.editTestConfigOperationCompleted, userState);
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace ReportsPublisher.ttsoapcgi {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -33,9 +32,9 @@ namespace ReportsPublisher.ttsoapcgi {
         private void OndeleteTestCaseByRecordIDOperationCompleted(object arg) {
             // When the checked field is null, the result and any error of the delete are dropped
             // silently.
-            if ((this.cr != null)) {
+            if ((this.deleteTestCaseByRecordIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cr(this, new deleteTestCaseByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTestCaseByRecordIDCompleted(this, new deleteTestCaseByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -110,11 +109,11 @@ namespace ReportsPublisher.ttsoapcgi {
         private void OneditTestCaseOperationCompleted(object arg) {
             // When this field is null, nothing is raised, and the result, any error and the
             // cancelled flag are dropped without trace.
-            if ((this.cs != null)) {
+            if ((this.editTestCaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is null when the call failed or was cancelled. Error and Cancelled go
                 // along with it so the receiver can tell which case it got.
-                this.cs(this, new editTestCaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.editTestCaseCompleted(this, new editTestCaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,9 +168,9 @@ namespace ReportsPublisher.ttsoapcgi {
         
         private void OneditTestCaseByRecordIDOperationCompleted(object arg) {
             // With the field null, the returned CTestCase and any error are discarded.
-            if ((this.ct != null)) {
+            if ((this.editTestCaseByRecordIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ct(this, new editTestCaseByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.editTestCaseByRecordIDCompleted(this, new editTestCaseByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,9 +221,9 @@ namespace ReportsPublisher.ttsoapcgi {
         }
         
         private void OnsaveTestCaseOperationCompleted(object arg) {
-            if ((this.cu != null)) {
+            if ((this.saveTestCaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new saveTestCaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveTestCaseCompleted(this, new saveTestCaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -271,9 +270,9 @@ namespace ReportsPublisher.ttsoapcgi {
         }
         
         private void OncancelSaveTestCaseOperationCompleted(object arg) {
-            if ((this.cv != null)) {
+            if ((this.cancelSaveTestCaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cv(this, new cancelSaveTestCaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cancelSaveTestCaseCompleted(this, new cancelSaveTestCaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -328,9 +327,9 @@ namespace ReportsPublisher.ttsoapcgi {
         }
         
         private void OngetTestRunOperationCompleted(object arg) {
-            if ((this.cw != null)) {
+            if ((this.getTestRunCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new getTestRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTestRunCompleted(this, new getTestRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +378,9 @@ namespace ReportsPublisher.ttsoapcgi {
         }
         
         private void OngetTestRunByRecordIDOperationCompleted(object arg) {
-            if ((this.cx != null)) {
+            if ((this.getTestRunByRecordIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cx(this, new getTestRunByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTestRunByRecordIDCompleted(this, new getTestRunByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +431,9 @@ namespace ReportsPublisher.ttsoapcgi {
         }
         
         private void OndeleteTestRunOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.deleteTestRunCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new deleteTestRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTestRunCompleted(this, new deleteTestRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -479,9 +478,9 @@ namespace ReportsPublisher.ttsoapcgi {
         }
         
         private void OndeleteTestRunByRecordIDOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.deleteTestRunByRecordIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new deleteTestRunByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTestRunByRecordIDCompleted(this, new deleteTestRunByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -535,9 +534,9 @@ namespace ReportsPublisher.ttsoapcgi {
         }
         
         private void OneditTestRunOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.editTestRunCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new editTestRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.editTestRunCompleted(this, new editTestRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,9 +586,9 @@ namespace ReportsPublisher.ttsoapcgi {
         }
         
         private void OneditTestRunByRecordIDOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.editTestRunByRecordIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new editTestRunByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.editTestRunByRecordIDCompleted(this, new editTestRunByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -636,9 +635,9 @@ namespace ReportsPublisher.ttsoapcgi {
         }
         
         private void OnsaveTestRunOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.saveTestRunCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new saveTestRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveTestRunCompleted(this, new saveTestRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -683,9 +682,9 @@ namespace ReportsPublisher.ttsoapcgi {
         }
         
         private void OncancelSaveTestRunOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.cancelSaveTestRunCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new cancelSaveTestRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cancelSaveTestRunCompleted(this, new cancelSaveTestRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -736,12 +735,11 @@ namespace ReportsPublisher.ttsoapcgi {
         
         private void OncreateDefectForTestRunOperationCompleted(object arg) {
             // When the checked field is null, the returned CDefect is discarded without notice.
-            if ((this.de != null)) {
+            if ((this.createDefectForTestRunCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new createDefectForTestRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createDefectForTestRunCompleted(this, new createDefectForTestRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace RestService.TestTrackService {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -15,14 +14,14 @@ namespace RestService.TestTrackService {
             // With no handler attached, the outcome is dropped silently, including any Error it
             // carries. Subscribe to the completed event before calling the ...Async method if
             // failures need to be seen.
-            if ((this.editTestConfigCompleted != null)) {
+            if ((this.editTestConfigCompletedEvent != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds. Results, Error, Cancelled and UserState are passed on to the operation's
                 // own event args unchanged.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The proxy itself is the sender, so one handler shared by several proxies can
                 // tell which one finished.
-                this.editTestConfigCompleted(this, new editTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.editTestConfigCompletedEvent(this, new editTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,9 +99,9 @@ namespace RestService.TestTrackService {
         /// so errors go unseen.
         /// </summary>
         private void OneditTestConfigByRecordIDOperationCompleted(object arg) {
-            if ((this.editTestConfigByRecordIDCompleted != null)) {
+            if ((this.editTestConfigByRecordIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.editTestConfigByRecordIDCompleted(this, new editTestConfigByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.editTestConfigByRecordIDCompletedEvent(this, new editTestConfigByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,9 +147,9 @@ namespace RestService.TestTrackService {
         /// saveTestConfig reports its int through this event. An unsubscribed event discards it.
         /// </summary>
         private void OnsaveTestConfigOperationCompleted(object arg) {
-            if ((this.saveTestConfigCompleted != null)) {
+            if ((this.saveTestConfigCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveTestConfigCompleted(this, new saveTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveTestConfigCompletedEvent(this, new saveTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -193,9 +192,9 @@ namespace RestService.TestTrackService {
         /// Completion of a delete by name. Without a handler, a failed delete goes unnoticed.
         /// </summary>
         private void OndeleteTestConfigOperationCompleted(object arg) {
-            if ((this.deleteTestConfigCompleted != null)) {
+            if ((this.deleteTestConfigCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTestConfigCompleted(this, new deleteTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTestConfigCompletedEvent(this, new deleteTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,9 +236,9 @@ namespace RestService.TestTrackService {
         /// Completion of a delete by record ID. Without a handler, a failed delete goes unnoticed.
         /// </summary>
         private void OndeleteTestConfigByRecordIDOperationCompleted(object arg) {
-            if ((this.deleteTestConfigByRecordIDCompleted != null)) {
+            if ((this.deleteTestConfigByRecordIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTestConfigByRecordIDCompleted(this, new deleteTestConfigByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTestConfigByRecordIDCompletedEvent(this, new deleteTestConfigByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -685,4 +684,3 @@ namespace RestService.TestTrackService {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace TorvoTo.ttsoapcgi {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System;
@@ -762,4 +761,3 @@ namespace TorvoTo.ttsoapcgi {
             this.deleteUserByRecordIDAsync(cookie, recordID, null);
         }
     }
-}
