@@ -23,15 +23,12 @@ namespace TestTrackServer
 			public List<string>	Projects	= new List<string>();
 		}
 
-		protected class Session
-		{
-			public User			User;
-			public string		Project;
-		}
-
 		protected string							m_strDataFolder;
 		protected Dictionary<string, User>			m_users		= new Dictionary<string, User>();
-		protected Dictionary<long, Session>			m_sessions	= new Dictionary<long, Session>();
+		/// <summary>
+		/// The open sessions: the project that each cookie was issued for.
+		/// </summary>
+		protected Dictionary<long, string>			m_sessions	= new Dictionary<long, string>();
 		protected long								m_lLastCookie;
 		protected HttpListener						m_listener	= new HttpListener();
 		protected Thread							m_thread;
@@ -135,10 +132,7 @@ namespace TestTrackServer
 					string strProject = p_req.Text( p_req.Child( p_req.Param( "pProj" ), "database" ), "name" );
 					if ( strProject == null || !user.Projects.Contains( strProject ) )
 						throw new SoapFault( "The project " + ( strProject == null ? "" : "'" + strProject + "' " ) + "was not found, or this user may not see it." );
-					Session s = new Session();
-					s.User = user;
-					s.Project = strProject;
-					m_sessions[++m_lLastCookie] = s;
+					m_sessions[++m_lLastCookie] = strProject;
 					return "<Cookie xsi:type=\"xsd:long\">" + m_lLastCookie + "</Cookie>";
 				}
 				case "DatabaseLogoff":
@@ -181,7 +175,7 @@ namespace TestTrackServer
 
 		private string projectFolder( long p_lCookie )
 		{
-			return Path.Combine( Path.Combine( m_strDataFolder, "projects" ), m_sessions[p_lCookie].Project );
+			return Path.Combine( Path.Combine( m_strDataFolder, "projects" ), m_sessions[p_lCookie] );
 		}
 
 		private string[] findReport( long p_lCookie, int p_iColumn, string p_strValue )
