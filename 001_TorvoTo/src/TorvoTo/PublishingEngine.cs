@@ -41,7 +41,11 @@ namespace TorvoTo
 				// A null or empty result means the engine already recorded why, so its message is
 				// copied instead of throwing.
 				if ( af != null && af.Length > 0 )
+				{
 					bRet = saveReportToDisk( af, System.IO.Path.Combine( p_strPath, webifyString(p_strReport)+".html" ) );
+					if ( !bRet )
+						m_strLastError = "publish: the report could not be saved to " + p_strPath;
+				}
 				else
 					m_strLastError = m_engine.lastError();
 			}
@@ -73,11 +77,13 @@ namespace TorvoTo
 
 					// Save the report to disk, but using StreamWriter instead of BinaryWriter so the 
 					// Encoding of the HTML report doesn't get messed up.
-					StreamWriter sw = new StreamWriter( p_strReportPath, false );
-					// The first file is always taken as the HTML page; its bytes are decoded as
-					// ASCII, so any byte above 127 becomes '?' in the saved page.
-					sw.Write(System.Text.Encoding.ASCII.GetString( p_af[0].mpFileData ));
-					sw.Close();
+					using ( StreamWriter sw = new StreamWriter( p_strReportPath, false ) )
+					{
+						// The first file is always taken as the HTML page; its bytes are decoded as
+						// UTF-8, which the StreamWriter writes back unchanged.
+						sw.Write(System.Text.Encoding.UTF8.GetString( p_af[0].mpFileData ));
+						sw.Close();
+					}
 
 					// Files after the first are written beside the HTML page, in the same folder.
 					for ( int x = 1; x < p_af.Length; x++ )
@@ -87,15 +93,17 @@ namespace TorvoTo
 						// the publish still counts as successful.
 						if ( strFilePath == null )
 							continue;
-						FileStream fs = File.Create( strFilePath );
-						BinaryWriter bw = new BinaryWriter(fs);
-						bw.Write( p_af[x].mpFileData );
-						bw.Close();
-						fs.Close();
+						using ( FileStream fs = File.Create( strFilePath ) )
+						{
+							BinaryWriter bw = new BinaryWriter(fs);
+							bw.Write( p_af[x].mpFileData );
+							bw.Close();
+							fs.Close();
+						}
 					}
 
-					// Any exception above leaves this false, with no message recorded, so callers
-					// only see a failed save.
+					// Any exception above leaves this false, with no message recorded here; publish
+					// records one for it.
 					bRet = true;
 				}
 			}
