@@ -1,751 +1,896 @@
-using  System.Xml.Serialization;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Web.Services.Protocols;
+using System.ComponentModel;
+using System.Web.Services;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ttsoapcgi", Namespace="urn:testtrack-interface")]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CProjectDataOption))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CEventDefinition))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CFilter))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CUserLicense))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CItemWithDBRecordId))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CRecordData))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CFile))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CTableColumn))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CFieldValue))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CTableField))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CDatabaseTable))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CRecordRowSoap))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CVersionInfo))]
+    public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback getDatabaseListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getProjectListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getProjectDataOptionListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DatabaseLogonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ProjectLogonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DatabaseLogoffOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback formattedTextSupportOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTableListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getDropdownFieldForTableOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getDropdownFieldValuesForTableOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addDropdownFieldValuesForTableOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLinkDefinitionValuesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getColumnsForTableOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getFilterListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getFilterListForTableOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getRecordListForTableOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTestConfigOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTestConfigByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addTestConfigOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editTestConfigOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editTestConfigByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback saveTestConfigOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteTestConfigOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteTestConfigByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cancelSaveTestConfigOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAttachmentTypesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getReportRunResultsByNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getReportRunResultsByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getEventDefinitionListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getDefectEventDefinitionListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getCustomFieldsDefinitionListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getDefectCustomFieldsDefinitionListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getDefectOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getDefectByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addDefectOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addDefectWithLinkOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteDefectOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteDefectByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editDefectOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editDefectByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback saveDefectOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cancelSaveDefectOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAttachmentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getDefectAttachmentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTaskByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addTaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteTaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteTaskByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editTaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editTaskByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback saveTaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cancelSaveTaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getGlobalUserListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getGlobalCustomerListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getUserLicenseListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getUserByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editUserByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback saveUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteUserByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cancelSaveUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback promoteUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addGlobalUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getCustomerByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editCustomerByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback saveCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteCustomerByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cancelSaveCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback promoteCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addGlobalCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLinksForItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLinksForDefectOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLinkOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addLinkOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteLinkOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editLinkOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback saveLinkOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cancelSaveLinkOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTestVariantTypesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTestRunStepsModesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTestCaseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTestCaseByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addTestCaseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteTestCaseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteTestCaseByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editTestCaseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editTestCaseByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback saveTestCaseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cancelSaveTestCaseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTestRunOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTestRunByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteTestRunOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteTestRunByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editTestRunOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editTestRunByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback saveTestRunOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cancelSaveTestRunOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback createDefectForTestRunOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback generateTestRunsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editFolderByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback saveFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cancelSaveFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getFolderByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteFolderByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addEntityToFolderByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback removeEntityFromFolderByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getEntityListForFolderByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getFolderPathSeparatorOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getRootPublicFolderPathOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getRootPrivateFolderPathOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getRequirementOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getRequirementByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addRequirementOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteRequirementOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteRequirementByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editRequirementOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editRequirementByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback saveRequirementOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cancelSaveRequirementOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback appendToRequirementDocumentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getDocumentIDsForRequirementOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getRequirementDocumentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getRequirementDocumentByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addRequirementDocumentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteRequirementDocumentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteRequirementDocumentByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editRequirementDocumentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editRequirementDocumentByRecordIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback saveRequirementDocumentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cancelSaveRequirementDocumentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback createSnapshotOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getRequirementIDsForDocumentOperationCompleted;
+		
+		private getDatabaseListCompletedEventHandler getDatabaseListCompletedEvent;
+        
+        private getProjectListCompletedEventHandler getProjectListCompletedEvent;
+        
+        private getProjectDataOptionListCompletedEventHandler getProjectDataOptionListCompletedEvent;
+        
+        private DatabaseLogonCompletedEventHandler DatabaseLogonCompletedEvent;
+        
+        private ProjectLogonCompletedEventHandler ProjectLogonCompletedEvent;
+        
+        private DatabaseLogoffCompletedEventHandler DatabaseLogoffCompletedEvent;
+        
+        private formattedTextSupportCompletedEventHandler formattedTextSupportCompletedEvent;
+        
+        private getTableListCompletedEventHandler getTableListCompletedEvent;
+        
+        private getDropdownFieldForTableCompletedEventHandler getDropdownFieldForTableCompletedEvent;
+        
+        private getDropdownFieldValuesForTableCompletedEventHandler getDropdownFieldValuesForTableCompletedEvent;
+        
+        private addDropdownFieldValuesForTableCompletedEventHandler addDropdownFieldValuesForTableCompletedEvent;
+        
+        private GetLinkDefinitionValuesCompletedEventHandler GetLinkDefinitionValuesCompletedEvent;
+        
+        private getColumnsForTableCompletedEventHandler getColumnsForTableCompletedEvent;
+        
+        private getFilterListCompletedEventHandler getFilterListCompletedEvent;
+        
+        private getFilterListForTableCompletedEventHandler getFilterListForTableCompletedEvent;
+        
+        private getRecordListForTableCompletedEventHandler getRecordListForTableCompletedEvent;
+        
+        private getTestConfigCompletedEventHandler getTestConfigCompletedEvent;
+        
+        private getTestConfigByRecordIDCompletedEventHandler getTestConfigByRecordIDCompletedEvent;
+        
+        private addTestConfigCompletedEventHandler addTestConfigCompletedEvent;
+        
+        private editTestConfigCompletedEventHandler editTestConfigCompletedEvent;
+        
+        private editTestConfigByRecordIDCompletedEventHandler editTestConfigByRecordIDCompletedEvent;
+        
+        private saveTestConfigCompletedEventHandler saveTestConfigCompletedEvent;
+        
+        private deleteTestConfigCompletedEventHandler deleteTestConfigCompletedEvent;
+        
+        private deleteTestConfigByRecordIDCompletedEventHandler deleteTestConfigByRecordIDCompletedEvent;
+        
+        private cancelSaveTestConfigCompletedEventHandler cancelSaveTestConfigCompletedEvent;
+        
+        private getAttachmentTypesCompletedEventHandler getAttachmentTypesCompletedEvent;
+        
+        private getReportRunResultsByNameCompletedEventHandler getReportRunResultsByNameCompletedEvent;
+        
+        private getReportRunResultsByRecordIDCompletedEventHandler getReportRunResultsByRecordIDCompletedEvent;
+        
+        private getEventDefinitionListCompletedEventHandler getEventDefinitionListCompletedEvent;
+        
+        private getDefectEventDefinitionListCompletedEventHandler getDefectEventDefinitionListCompletedEvent;
+        
+        private getCustomFieldsDefinitionListCompletedEventHandler getCustomFieldsDefinitionListCompletedEvent;
+        
+        private getDefectCustomFieldsDefinitionListCompletedEventHandler getDefectCustomFieldsDefinitionListCompletedEvent;
+        
+        private getDefectCompletedEventHandler getDefectCompletedEvent;
+        
+        private getDefectByRecordIDCompletedEventHandler getDefectByRecordIDCompletedEvent;
+        
+        private addDefectCompletedEventHandler addDefectCompletedEvent;
+        
+        private addDefectWithLinkCompletedEventHandler addDefectWithLinkCompletedEvent;
+        
+        private deleteDefectCompletedEventHandler deleteDefectCompletedEvent;
+        
+        private deleteDefectByRecordIDCompletedEventHandler deleteDefectByRecordIDCompletedEvent;
+        
+        private editDefectCompletedEventHandler editDefectCompletedEvent;
+        
+        private editDefectByRecordIDCompletedEventHandler editDefectByRecordIDCompletedEvent;
+        
+        private saveDefectCompletedEventHandler saveDefectCompletedEvent;
+        
+        private cancelSaveDefectCompletedEventHandler cancelSaveDefectCompletedEvent;
+        
+        private getAttachmentCompletedEventHandler getAttachmentCompletedEvent;
+        
+        private getDefectAttachmentCompletedEventHandler getDefectAttachmentCompletedEvent;
+        
+        private getTaskCompletedEventHandler getTaskCompletedEvent;
+        
+        private getTaskByRecordIDCompletedEventHandler getTaskByRecordIDCompletedEvent;
+        
+        private addTaskCompletedEventHandler addTaskCompletedEvent;
+        
+        private deleteTaskCompletedEventHandler deleteTaskCompletedEvent;
+        
+        private deleteTaskByRecordIDCompletedEventHandler deleteTaskByRecordIDCompletedEvent;
+        
+        private editTaskCompletedEventHandler editTaskCompletedEvent;
+        
+        private editTaskByRecordIDCompletedEventHandler editTaskByRecordIDCompletedEvent;
+        
+        private saveTaskCompletedEventHandler saveTaskCompletedEvent;
+        
+        private cancelSaveTaskCompletedEventHandler cancelSaveTaskCompletedEvent;
+        
+        private getGlobalUserListCompletedEventHandler getGlobalUserListCompletedEvent;
+        
+        private getGlobalCustomerListCompletedEventHandler getGlobalCustomerListCompletedEvent;
+        
+        private getUserLicenseListCompletedEventHandler getUserLicenseListCompletedEvent;
+        
+        private getUserCompletedEventHandler getUserCompletedEvent;
+        
+        private getUserByRecordIDCompletedEventHandler getUserByRecordIDCompletedEvent;
+        
+        private addUserCompletedEventHandler addUserCompletedEvent;
+        
+        private editUserCompletedEventHandler editUserCompletedEvent;
+        
+        private editUserByRecordIDCompletedEventHandler editUserByRecordIDCompletedEvent;
+        
+        private saveUserCompletedEventHandler saveUserCompletedEvent;
+        
+        private deleteUserCompletedEventHandler deleteUserCompletedEvent;
+        
+        private deleteUserByRecordIDCompletedEventHandler deleteUserByRecordIDCompletedEvent;
+        
+        private cancelSaveUserCompletedEventHandler cancelSaveUserCompletedEvent;
+        
+        private promoteUserCompletedEventHandler promoteUserCompletedEvent;
+        
+        private addGlobalUserCompletedEventHandler addGlobalUserCompletedEvent;
+        
+        private getCustomerCompletedEventHandler getCustomerCompletedEvent;
+        
+        private getCustomerByRecordIDCompletedEventHandler getCustomerByRecordIDCompletedEvent;
+        
+        private addCustomerCompletedEventHandler addCustomerCompletedEvent;
+        
+        private editCustomerCompletedEventHandler editCustomerCompletedEvent;
+        
+        private editCustomerByRecordIDCompletedEventHandler editCustomerByRecordIDCompletedEvent;
+        
+        private saveCustomerCompletedEventHandler saveCustomerCompletedEvent;
 
-public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientProtocol {
-    
-    /// <summary>
-    /// When userState is non-null, it must be unique among this proxy's pending async calls. The
-    /// base InvokeAsync rejects a second simultaneous call that reuses the same state object.
-    /// Passing null, as the short overload does, has no such limit.
-    /// </summary>
-    public void deleteUserByRecordIDAsync(long cookie, long recordID, object userState) {
-        // The completion delegate is created once, on first use, and then reused for every later
-        // call. All calls on one proxy therefore share the same handler method.
-        if ((this.deleteUserByRecordIDOperationCompleted == null)) {
-            this.deleteUserByRecordIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OndeleteUserByRecordIDOperationCompleted);
+        private deleteCustomerCompletedEventHandler deleteCustomerCompletedEvent;
+        
+        private deleteCustomerByRecordIDCompletedEventHandler deleteCustomerByRecordIDCompletedEvent;
+        
+        private cancelSaveCustomerCompletedEventHandler cancelSaveCustomerCompletedEvent;
+        
+        private promoteCustomerCompletedEventHandler promoteCustomerCompletedEvent;
+        
+        private addGlobalCustomerCompletedEventHandler addGlobalCustomerCompletedEvent;
+        
+        private getLinksForItemCompletedEventHandler getLinksForItemCompletedEvent;
+        
+        private getLinksForDefectCompletedEventHandler getLinksForDefectCompletedEvent;
+        
+        private getLinkCompletedEventHandler getLinkCompletedEvent;
+        
+        private addLinkCompletedEventHandler addLinkCompletedEvent;
+        
+        private deleteLinkCompletedEventHandler deleteLinkCompletedEvent;
+        
+        private editLinkCompletedEventHandler editLinkCompletedEvent;
+        
+        private saveLinkCompletedEventHandler saveLinkCompletedEvent;
+        
+        private cancelSaveLinkCompletedEventHandler cancelSaveLinkCompletedEvent;
+        
+        private getTestVariantTypesCompletedEventHandler getTestVariantTypesCompletedEvent;
+        
+        private getTestRunStepsModesCompletedEventHandler getTestRunStepsModesCompletedEvent;
+        
+        private getTestCaseCompletedEventHandler getTestCaseCompletedEvent;
+        
+        private getTestCaseByRecordIDCompletedEventHandler getTestCaseByRecordIDCompletedEvent;
+        
+        private addTestCaseCompletedEventHandler addTestCaseCompletedEvent;
+        
+        private deleteTestCaseCompletedEventHandler deleteTestCaseCompletedEvent;
+        
+        private deleteTestCaseByRecordIDCompletedEventHandler deleteTestCaseByRecordIDCompletedEvent;
+        
+        private editTestCaseCompletedEventHandler editTestCaseCompletedEvent;
+        
+        private editTestCaseByRecordIDCompletedEventHandler editTestCaseByRecordIDCompletedEvent;
+        
+        private saveTestCaseCompletedEventHandler saveTestCaseCompletedEvent;
+        
+        private cancelSaveTestCaseCompletedEventHandler cancelSaveTestCaseCompletedEvent;
+        
+        private getTestRunCompletedEventHandler getTestRunCompletedEvent;
+        
+        private getTestRunByRecordIDCompletedEventHandler getTestRunByRecordIDCompletedEvent;
+        
+        private deleteTestRunCompletedEventHandler deleteTestRunCompletedEvent;
+        
+        private deleteTestRunByRecordIDCompletedEventHandler deleteTestRunByRecordIDCompletedEvent;
+        
+        private editTestRunCompletedEventHandler editTestRunCompletedEvent;
+        
+        private editTestRunByRecordIDCompletedEventHandler editTestRunByRecordIDCompletedEvent;
+        
+        private saveTestRunCompletedEventHandler saveTestRunCompletedEvent;
+        
+        private cancelSaveTestRunCompletedEventHandler cancelSaveTestRunCompletedEvent;
+        
+        private createDefectForTestRunCompletedEventHandler createDefectForTestRunCompletedEvent;
+        
+        private generateTestRunsCompletedEventHandler generateTestRunsCompletedEvent;
+        
+        private addFolderCompletedEventHandler addFolderCompletedEvent;
+        
+        private editFolderCompletedEventHandler editFolderCompletedEvent;
+        
+        private editFolderByRecordIDCompletedEventHandler editFolderByRecordIDCompletedEvent;
+        
+        private saveFolderCompletedEventHandler saveFolderCompletedEvent;
+        
+        private cancelSaveFolderCompletedEventHandler cancelSaveFolderCompletedEvent;
+        
+        private getFolderCompletedEventHandler getFolderCompletedEvent;
+        
+        private getFolderByRecordIDCompletedEventHandler getFolderByRecordIDCompletedEvent;
+        
+        private deleteFolderCompletedEventHandler deleteFolderCompletedEvent;
+        
+        private deleteFolderByRecordIDCompletedEventHandler deleteFolderByRecordIDCompletedEvent;
+        
+        private addEntityToFolderByRecordIDCompletedEventHandler addEntityToFolderByRecordIDCompletedEvent;
+        
+        private removeEntityFromFolderByRecordIDCompletedEventHandler removeEntityFromFolderByRecordIDCompletedEvent;
+        
+        private getEntityListForFolderByRecordIDCompletedEventHandler getEntityListForFolderByRecordIDCompletedEvent;
+        
+        private getFolderPathSeparatorCompletedEventHandler getFolderPathSeparatorCompletedEvent;
+        
+        private getRootPublicFolderPathCompletedEventHandler getRootPublicFolderPathCompletedEvent;
+        
+        private getRootPrivateFolderPathCompletedEventHandler getRootPrivateFolderPathCompletedEvent;
+        
+        private getRequirementCompletedEventHandler getRequirementCompletedEvent;
+        
+        private getRequirementByRecordIDCompletedEventHandler getRequirementByRecordIDCompletedEvent;
+        
+        private addRequirementCompletedEventHandler addRequirementCompletedEvent;
+        
+        private deleteRequirementCompletedEventHandler deleteRequirementCompletedEvent;
+        
+        private deleteRequirementByRecordIDCompletedEventHandler deleteRequirementByRecordIDCompletedEvent;
+        
+        private editRequirementCompletedEventHandler editRequirementCompletedEvent;
+        
+        private editRequirementByRecordIDCompletedEventHandler editRequirementByRecordIDCompletedEvent;
+        
+        private saveRequirementCompletedEventHandler saveRequirementCompletedEvent;
+        
+        private cancelSaveRequirementCompletedEventHandler cancelSaveRequirementCompletedEvent;
+        
+        private appendToRequirementDocumentCompletedEventHandler appendToRequirementDocumentCompletedEvent;
+        
+        private getDocumentIDsForRequirementCompletedEventHandler getDocumentIDsForRequirementCompletedEvent;
+        
+        private getRequirementDocumentCompletedEventHandler getRequirementDocumentCompletedEvent;
+        
+        private getRequirementDocumentByRecordIDCompletedEventHandler getRequirementDocumentByRecordIDCompletedEvent;
+        
+        private addRequirementDocumentCompletedEventHandler addRequirementDocumentCompletedEvent;
+        
+        private deleteRequirementDocumentCompletedEventHandler deleteRequirementDocumentCompletedEvent;
+        
+        private deleteRequirementDocumentByRecordIDCompletedEventHandler deleteRequirementDocumentByRecordIDCompletedEvent;
+        
+        private editRequirementDocumentCompletedEventHandler editRequirementDocumentCompletedEvent;
+        
+        private editRequirementDocumentByRecordIDCompletedEventHandler editRequirementDocumentByRecordIDCompletedEvent;
+        
+        private saveRequirementDocumentCompletedEventHandler saveRequirementDocumentCompletedEvent;
+        
+        private cancelSaveRequirementDocumentCompletedEventHandler cancelSaveRequirementDocumentCompletedEvent;
+        
+        private createSnapshotCompletedEventHandler createSnapshotCompletedEvent;
+        
+        private getRequirementIDsForDocumentCompletedEventHandler getRequirementIDsForDocumentCompletedEvent;
+
+        /// <remarks/>
+        public ttsoapcgi() {
+            this.Url = "http://127.0.0.1:80/scripts/ttsoapcgi.exe";
         }
-        // The completion is posted back through the synchronization context that was current when
-        // this method was called. A call made from a UI thread therefore raises its event on that
-        // thread.
-        this.InvokeAsync("deleteUserByRecordID", new object[] {
-                    cookie,
-                    recordID}, this.deleteUserByRecordIDOperationCompleted, userState);
-    }
-    
-    /// <summary>
-    /// This runs when any deleteUserByRecordID async call finishes. It wraps the base class's
-    /// results in the typed event args.
-    /// </summary>
-    private void OndeleteUserByRecordIDOperationCompleted(object arg) {
-        // If no handler is attached, the result is dropped, and so is any error. A failed call is
-        // then never reported.
-        if ((this.deleteUserByRecordIDCompleted != null)) {
-            // The argument is always the InvokeCompletedEventArgs built by the base class, so this
-            // cast does not fail for callbacks it posts.
-            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            // Error, Cancelled and UserState are passed through unchanged. Handlers must check
-            // Error before reading the result, because reading it after a failure throws.
-            this.deleteUserByRecordIDCompleted(this, new deleteUserByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        
+        /// <remarks/>
+        public event getDatabaseListCompletedEventHandler getDatabaseListCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.getDatabaseListCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.getDatabaseListCompletedEvent -= value;
+            }
         }
-    }
-    
-    /// <summary>
-    /// The SOAPAction header is the namespace plus "#cancelSaveUser", and the RPC request and
-    /// response elements use the "urn:testtrack-interface" namespace. The server dispatches on
-    /// these values, so they must stay exactly as they are.
-    /// </summary>
-    [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:testtrack-interface#cancelSaveUser", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
-    [return: System.Xml.Serialization.SoapElement("result")]
-    public int cancelSaveUser(long cookie, long recordID) {
-        // Invoke finds this method's metadata by the name passed in, so the string must match the
-        // C# method name exactly. The array must hold the arguments in the same order as the
-        // parameters, because they are serialized by position. A SOAP fault from the server is
-        // thrown here as an exception, not returned as a code.
-        object[] results = this.Invoke("cancelSaveUser", new object[] {
-                    cookie,
-                    recordID});
-        // The boxed result is unboxed straight to int. If the server sent a value that
-        // deserialized to another type, this throws InvalidCastException instead of converting.
-        return ((int)(results[0]));
-    }
-    
-    /// <summary>
-    /// Begin starts the request and returns at once. Each Begin must be paired with exactly one End
-    /// on the returned IAsyncResult, or the outcome and any fault are never observed.
-    /// </summary>
-    public System.IAsyncResult BegincancelSaveUser(long cookie, long recordID, System.AsyncCallback callback, object asyncState) {
-        return this.BeginInvoke("cancelSaveUser", new object[] {
-                    cookie,
-                    recordID}, callback, asyncState);
-    }
-    
-    /// <summary>
-    /// EndInvoke blocks until the call completes. It rethrows any fault raised during the call, so
-    /// exceptions appear here and not in Begin.
-    /// </summary>
-    public int EndcancelSaveUser(System.IAsyncResult asyncResult) {
-        // Passing an IAsyncResult from a different proxy or operation is rejected by the base
-        // class.
-        object[] results = this.EndInvoke(asyncResult);
-        return ((int)(results[0]));
-    }
-    
-    /// <summary>
-    /// This overload passes a null userState, so several of these calls can be pending at once
-    /// without a state-uniqueness conflict.
-    /// </summary>
-    public void cancelSaveUserAsync(long cookie, long recordID) {
-        this.cancelSaveUserAsync(cookie, recordID, null);
-    }
-    
-    /// <summary>
-    /// A non-null userState is handed back unchanged in the completed event's UserState, so callers
-    /// can match replies to requests.
-    /// </summary>
-    public void cancelSaveUserAsync(long cookie, long recordID, object userState) {
-        if ((this.cancelSaveUserOperationCompleted == null)) {
-            this.cancelSaveUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OncancelSaveUserOperationCompleted);
+        
+        /// <remarks/>
+        public event getProjectListCompletedEventHandler getProjectListCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.getProjectListCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.getProjectListCompletedEvent -= value;
+            }
         }
-        this.InvokeAsync("cancelSaveUser", new object[] {
-                    cookie,
-                    recordID}, this.cancelSaveUserOperationCompleted, userState);
-    }
-    
-    /// <summary>
-    /// This raises cancelSaveUserCompleted, and only when a handler is attached at completion time,
-    /// not at call time.
-    /// </summary>
-    private void OncancelSaveUserOperationCompleted(object arg) {
-        if ((this.cancelSaveUserCompleted != null)) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cancelSaveUserCompleted(this, new cancelSaveUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        
+        /// <remarks/>
+        public event getProjectDataOptionListCompletedEventHandler getProjectDataOptionListCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.getProjectDataOptionListCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.getProjectDataOptionListCompletedEvent -= value;
+            }
         }
-    }
-    
-    /// <summary>
-    /// The SOAP action is empty here, unlike the "#name" actions elsewhere, so this call is sent
-    /// with an empty SOAPAction header. The server then has to route it by the RPC body element
-    /// alone.
-    /// </summary>
-    [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
-    [return: System.Xml.Serialization.SoapElement("result")]
-    public int promoteUser(long cookie, string localUser, string globalUser, string loginname) {
-        // The four strings are sent in the order local, global, login. Changing the order would
-        // promote under the wrong names.
-        object[] results = this.Invoke("promoteUser", new object[] {
-                    cookie,
-                    localUser,
-                    globalUser,
-                    loginname});
-        // The int returned is the server's result code. This proxy does not interpret it.
-        return ((int)(results[0]));
-    }
-    
-    public System.IAsyncResult BeginpromoteUser(long cookie, string localUser, string globalUser, string loginname, System.AsyncCallback callback, object asyncState) {
-        return this.BeginInvoke("promoteUser", new object[] {
-                    cookie,
-                    localUser,
-                    globalUser,
-                    loginname}, callback, asyncState);
-    }
-    
-    public int EndpromoteUser(System.IAsyncResult asyncResult) {
-        object[] results = this.EndInvoke(asyncResult);
-        return ((int)(results[0]));
-    }
-    
-    public void promoteUserAsync(long cookie, string localUser, string globalUser, string loginname) {
-        this.promoteUserAsync(cookie, localUser, globalUser, loginname, null);
-    }
-    
-    public void promoteUserAsync(long cookie, string localUser, string globalUser, string loginname, object userState) {
-        if ((this.promoteUserOperationCompleted == null)) {
-            this.promoteUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnpromoteUserOperationCompleted);
+        
+        /// <remarks/>
+        public event DatabaseLogonCompletedEventHandler DatabaseLogonCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.DatabaseLogonCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.DatabaseLogonCompletedEvent -= value;
+            }
         }
-        this.InvokeAsync("promoteUser", new object[] {
-                    cookie,
-                    localUser,
-                    globalUser,
-                    loginname}, this.promoteUserOperationCompleted, userState);
-    }
-    
-    private void OnpromoteUserOperationCompleted(object arg) {
-        if ((this.promoteUserCompleted != null)) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.promoteUserCompleted(this, new promoteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        
+        /// <remarks/>
+        public event ProjectLogonCompletedEventHandler ProjectLogonCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.ProjectLogonCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.ProjectLogonCompletedEvent -= value;
+            }
         }
-    }
-    
-    /// <summary>
-    /// This call also uses an empty SOAP action, so it is routed by its body element
-    /// "addGlobalUser" rather than by the header.
-    /// </summary>
-    [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
-    [return: System.Xml.Serialization.SoapElement("result")]
-    public int addGlobalUser(long cookie, CGlobalUser pUser) {
-        // The CGlobalUser object is serialized as-is at send time. Later changes to it do not
-        // affect a call already made.
-        object[] results = this.Invoke("addGlobalUser", new object[] {
-                    cookie,
-                    pUser});
-        return ((int)(results[0]));
-    }
-    
-    public System.IAsyncResult BeginaddGlobalUser(long cookie, CGlobalUser pUser, System.AsyncCallback callback, object asyncState) {
-        return this.BeginInvoke("addGlobalUser", new object[] {
-                    cookie,
-                    pUser}, callback, asyncState);
-    }
-    
-    public int EndaddGlobalUser(System.IAsyncResult asyncResult) {
-        object[] results = this.EndInvoke(asyncResult);
-        return ((int)(results[0]));
-    }
-    
-    public void addGlobalUserAsync(long cookie, CGlobalUser pUser) {
-        this.addGlobalUserAsync(cookie, pUser, null);
-    }
-    
-    public void addGlobalUserAsync(long cookie, CGlobalUser pUser, object userState) {
-        if ((this.addGlobalUserOperationCompleted == null)) {
-            this.addGlobalUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnaddGlobalUserOperationCompleted);
+        
+        /// <remarks/>
+        public event DatabaseLogoffCompletedEventHandler DatabaseLogoffCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.DatabaseLogoffCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.DatabaseLogoffCompletedEvent -= value;
+            }
         }
-        this.InvokeAsync("addGlobalUser", new object[] {
-                    cookie,
-                    pUser}, this.addGlobalUserOperationCompleted, userState);
-    }
-    
-    private void OnaddGlobalUserOperationCompleted(object arg) {
-        if ((this.addGlobalUserCompleted != null)) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.addGlobalUserCompleted(this, new addGlobalUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        
+        /// <remarks/>
+        public event formattedTextSupportCompletedEventHandler formattedTextSupportCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.formattedTextSupportCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.formattedTextSupportCompletedEvent -= value;
+            }
         }
-    }
-    
-    /// <summary>
-    /// The response part is named "pCustomer", not "result". The SoapElement name on the return
-    /// must match the server's reply, or the reply cannot be read.
-    /// </summary>
-    [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:testtrack-interface#getCustomer", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
-    [return: System.Xml.Serialization.SoapElement("pCustomer")]
-    public CUser getCustomer(long cookie, string firstName, string middleInitials, string lastName) {
-        // The lookup is keyed on three name parts, sent in first, middle, last order. Swapping
-        // them would match a different record or none at all.
-        object[] results = this.Invoke("getCustomer", new object[] {
-                    cookie,
-                    firstName,
-                    middleInitials,
-                    lastName});
-        // A CUser is only as complete as the fields the serializer could map. This is a direct
-        // cast of the first result, with no copy or check.
-        return ((CUser)(results[0]));
-    }
-    
-    public System.IAsyncResult BegingetCustomer(long cookie, string firstName, string middleInitials, string lastName, System.AsyncCallback callback, object asyncState) {
-        return this.BeginInvoke("getCustomer", new object[] {
-                    cookie,
-                    firstName,
-                    middleInitials,
-                    lastName}, callback, asyncState);
-    }
-    
-    /// <summary>
-    /// The End form uses the same "pCustomer" mapping as the synchronous call, and so has the same
-    /// unboxing rules.
-    /// </summary>
-    public CUser EndgetCustomer(System.IAsyncResult asyncResult) {
-        object[] results = this.EndInvoke(asyncResult);
-        return ((CUser)(results[0]));
-    }
-    
-    public void getCustomerAsync(long cookie, string firstName, string middleInitials, string lastName) {
-        this.getCustomerAsync(cookie, firstName, middleInitials, lastName, null);
-    }
-    
-    public void getCustomerAsync(long cookie, string firstName, string middleInitials, string lastName, object userState) {
-        if ((this.getCustomerOperationCompleted == null)) {
-            this.getCustomerOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCustomerOperationCompleted);
+        
+        /// <remarks/>
+        public event getTableListCompletedEventHandler getTableListCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.getTableListCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.getTableListCompletedEvent -= value;
+            }
         }
-        this.InvokeAsync("getCustomer", new object[] {
-                    cookie,
-                    firstName,
-                    middleInitials,
-                    lastName}, this.getCustomerOperationCompleted, userState);
-    }
-    
-    private void OngetCustomerOperationCompleted(object arg) {
-        if ((this.getCustomerCompleted != null)) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getCustomerCompleted(this, new getCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        
+        /// <remarks/>
+        public event getDropdownFieldForTableCompletedEventHandler getDropdownFieldForTableCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.getDropdownFieldForTableCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.getDropdownFieldForTableCompletedEvent -= value;
+            }
         }
-    }
-    
-    [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:testtrack-interface#getCustomerByRecordID", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
-    [return: System.Xml.Serialization.SoapElement("pCustomer")]
-    public CUser getCustomerByRecordID(long cookie, long recordID) {
-        object[] results = this.Invoke("getCustomerByRecordID", new object[] {
-                    cookie,
-                    recordID});
-        return ((CUser)(results[0]));
-    }
-    
-    public System.IAsyncResult BegingetCustomerByRecordID(long cookie, long recordID, System.AsyncCallback callback, object asyncState) {
-        return this.BeginInvoke("getCustomerByRecordID", new object[] {
-                    cookie,
-                    recordID}, callback, asyncState);
-    }
-    
-    /// <summary>
-    /// This cast fails only if the deserialized value is not a CUser.
-    /// </summary>
-    public CUser EndgetCustomerByRecordID(System.IAsyncResult asyncResult) {
-        object[] results = this.EndInvoke(asyncResult);
-        return ((CUser)(results[0]));
-    }
-    
-    public void getCustomerByRecordIDAsync(long cookie, long recordID) {
-        this.getCustomerByRecordIDAsync(cookie, recordID, null);
-    }
-    
-    public void getCustomerByRecordIDAsync(long cookie, long recordID, object userState) {
-        if ((this.getCustomerByRecordIDOperationCompleted == null)) {
-            this.getCustomerByRecordIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCustomerByRecordIDOperationCompleted);
+        
+        /// <remarks/>
+        public event getDropdownFieldValuesForTableCompletedEventHandler getDropdownFieldValuesForTableCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.getDropdownFieldValuesForTableCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.getDropdownFieldValuesForTableCompletedEvent -= value;
+            }
         }
-        this.InvokeAsync("getCustomerByRecordID", new object[] {
-                    cookie,
-                    recordID}, this.getCustomerByRecordIDOperationCompleted, userState);
-    }
-    
-    private void OngetCustomerByRecordIDOperationCompleted(object arg) {
-        if ((this.getCustomerByRecordIDCompleted != null)) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getCustomerByRecordIDCompleted(this, new getCustomerByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        
+        /// <remarks/>
+        public event addDropdownFieldValuesForTableCompletedEventHandler addDropdownFieldValuesForTableCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.addDropdownFieldValuesForTableCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.addDropdownFieldValuesForTableCompletedEvent -= value;
+            }
         }
-    }
-    
-    /// <summary>
-    /// This call returns the new record's ID as a long, in the element "recordID". Callers that
-    /// compare it with other record IDs should keep it as a long, not narrow it to int.
-    /// </summary>
-    [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:testtrack-interface#addCustomer", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
-    [return: System.Xml.Serialization.SoapElement("recordID")]
-    public long addCustomer(long cookie, CUser pCustomer) {
-        object[] results = this.Invoke("addCustomer", new object[] {
-                    cookie,
-                    pCustomer});
-        // The value is unboxed to long, so it must arrive as a 64-bit value. An int-typed result
-        // would throw here.
-        return ((long)(results[0]));
-    }
-    
-    public System.IAsyncResult BeginaddCustomer(long cookie, CUser pCustomer, System.AsyncCallback callback, object asyncState) {
-        return this.BeginInvoke("addCustomer", new object[] {
-                    cookie,
-                    pCustomer}, callback, asyncState);
-    }
-    
-    /// <summary>
-    /// The End form of addCustomer returns a long, unlike the int result codes returned by the
-    /// other End methods.
-    /// </summary>
-    public long EndaddCustomer(System.IAsyncResult asyncResult) {
-        object[] results = this.EndInvoke(asyncResult);
-        return ((long)(results[0]));
-    }
-    
-    public void addCustomerAsync(long cookie, CUser pCustomer) {
-        this.addCustomerAsync(cookie, pCustomer, null);
-    }
-    
-    public void addCustomerAsync(long cookie, CUser pCustomer, object userState) {
-        if ((this.addCustomerOperationCompleted == null)) {
-            this.addCustomerOperationCompleted = new System.Threading.SendOrPostCallback(this.OnaddCustomerOperationCompleted);
+        
+        /// <remarks/>
+        public event GetLinkDefinitionValuesCompletedEventHandler GetLinkDefinitionValuesCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.GetLinkDefinitionValuesCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.GetLinkDefinitionValuesCompletedEvent -= value;
+            }
         }
-        this.InvokeAsync("addCustomer", new object[] {
-                    cookie,
-                    pCustomer}, this.addCustomerOperationCompleted, userState);
-    }
-    
-    private void OnaddCustomerOperationCompleted(object arg) {
-        if ((this.addCustomerCompleted != null)) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.addCustomerCompleted(this, new addCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        
+        /// <remarks/>
+        public event getColumnsForTableCompletedEventHandler getColumnsForTableCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.getColumnsForTableCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.getColumnsForTableCompletedEvent -= value;
+            }
         }
-    }
-    
-    /// <summary>
-    /// editCustomer has the same signature as getCustomer but a different action. It returns a
-    /// CUser, so the two must not be swapped even though the parameters are identical.
-    /// </summary>
-    [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:testtrack-interface#editCustomer", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
-    [return: System.Xml.Serialization.SoapElement("pCustomer")]
-    public CUser editCustomer(long cookie, string firstName, string middleInitials, string lastName) {
-        object[] results = this.Invoke("editCustomer", new object[] {
-                    cookie,
-                    firstName,
-                    middleInitials,
-                    lastName});
-        return ((CUser)(results[0]));
-    }
-    
-    public System.IAsyncResult BegineditCustomer(long cookie, string firstName, string middleInitials, string lastName, System.AsyncCallback callback, object asyncState) {
-        return this.BeginInvoke("editCustomer", new object[] {
-                    cookie,
-                    firstName,
-                    middleInitials,
-                    lastName}, callback, asyncState);
-    }
-    
-    public CUser EndeditCustomer(System.IAsyncResult asyncResult) {
-        object[] results = this.EndInvoke(asyncResult);
-        return ((CUser)(results[0]));
-    }
-    
-    public void editCustomerAsync(long cookie, string firstName, string middleInitials, string lastName) {
-        this.editCustomerAsync(cookie, firstName, middleInitials, lastName, null);
-    }
-    
-    public void editCustomerAsync(long cookie, string firstName, string middleInitials, string lastName, object userState) {
-        if ((this.editCustomerOperationCompleted == null)) {
-            this.editCustomerOperationCompleted = new System.Threading.SendOrPostCallback(this.OneditCustomerOperationCompleted);
+        
+        /// <remarks/>
+        public event getFilterListCompletedEventHandler getFilterListCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.getFilterListCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.getFilterListCompletedEvent -= value;
+            }
         }
-        this.InvokeAsync("editCustomer", new object[] {
-                    cookie,
-                    firstName,
-                    middleInitials,
-                    lastName}, this.editCustomerOperationCompleted, userState);
-    }
-    
-    private void OneditCustomerOperationCompleted(object arg) {
-        if ((this.editCustomerCompleted != null)) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.editCustomerCompleted(this, new editCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        
+        /// <remarks/>
+        public event getFilterListForTableCompletedEventHandler getFilterListForTableCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.getFilterListForTableCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.getFilterListForTableCompletedEvent -= value;
+            }
         }
-    }
-    
-    /// <summary>
-    /// This is the record-ID form of editCustomer. It sends the long recordID in place of the three
-    /// name parts.
-    /// </summary>
-    [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:testtrack-interface#editCustomerByRecordID", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
-    [return: System.Xml.Serialization.SoapElement("pCustomer")]
-    public CUser editCustomerByRecordID(long cookie, long recordID) {
-        object[] results = this.Invoke("editCustomerByRecordID", new object[] {
-                    cookie,
-                    recordID});
-        return ((CUser)(results[0]));
-    }
-    
-    public System.IAsyncResult BegineditCustomerByRecordID(long cookie, long recordID, System.AsyncCallback callback, object asyncState) {
-        return this.BeginInvoke("editCustomerByRecordID", new object[] {
-                    cookie,
-                    recordID}, callback, asyncState);
-    }
-    
-    public CUser EndeditCustomerByRecordID(System.IAsyncResult asyncResult) {
-        object[] results = this.EndInvoke(asyncResult);
-        return ((CUser)(results[0]));
-    }
-    
-    public void editCustomerByRecordIDAsync(long cookie, long recordID) {
-        this.editCustomerByRecordIDAsync(cookie, recordID, null);
-    }
-    
-    public void editCustomerByRecordIDAsync(long cookie, long recordID, object userState) {
-        if ((this.editCustomerByRecordIDOperationCompleted == null)) {
-            this.editCustomerByRecordIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OneditCustomerByRecordIDOperationCompleted);
+        
+        /// <remarks/>
+        public event getRecordListForTableCompletedEventHandler getRecordListForTableCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.getRecordListForTableCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.getRecordListForTableCompletedEvent -= value;
+            }
         }
-        this.InvokeAsync("editCustomerByRecordID", new object[] {
-                    cookie,
-                    recordID}, this.editCustomerByRecordIDOperationCompleted, userState);
-    }
-    
-    private void OneditCustomerByRecordIDOperationCompleted(object arg) {
-        if ((this.editCustomerByRecordIDCompleted != null)) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.editCustomerByRecordIDCompleted(this, new editCustomerByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        
+        /// <remarks/>
+        public event getTestConfigCompletedEventHandler getTestConfigCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.getTestConfigCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.getTestConfigCompletedEvent -= value;
+            }
+        }
+        
+        /// <remarks/>
+        public event getTestConfigByRecordIDCompletedEventHandler getTestConfigByRecordIDCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.getTestConfigByRecordIDCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.getTestConfigByRecordIDCompletedEvent -= value;
+            }
+        }
+        
+        /// <remarks/>
+        public event addTestConfigCompletedEventHandler addTestConfigCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.addTestConfigCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.addTestConfigCompletedEvent -= value;
+            }
+        }
+        
+        /// <remarks/>
+        public event editTestConfigCompletedEventHandler editTestConfigCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.editTestConfigCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.editTestConfigCompletedEvent -= value;
+            }
+        }
+        
+        /// <remarks/>
+        public event editTestConfigByRecordIDCompletedEventHandler editTestConfigByRecordIDCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.editTestConfigByRecordIDCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.editTestConfigByRecordIDCompletedEvent -= value;
+            }
+        }
+        
+        /// <remarks/>
+        public event saveTestConfigCompletedEventHandler saveTestConfigCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.saveTestConfigCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.saveTestConfigCompletedEvent -= value;
+            }
+        }
+        
+        /// <remarks/>
+        public event deleteTestConfigCompletedEventHandler deleteTestConfigCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.deleteTestConfigCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.deleteTestConfigCompletedEvent -= value;
+            }
+        }
+        
+        /// <remarks/>
+        public event deleteTestConfigByRecordIDCompletedEventHandler deleteTestConfigByRecordIDCompleted {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.deleteTestConfigByRecordIDCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.deleteTestConfigByRecordIDCompletedEvent -= value;
+            }
         }
     }
-    
-    /// <summary>
-    /// saveCustomer sends both the three-part name and the full CUser. The name and the record are
-    /// separate arguments, in this fixed order, ahead of pCustomer.
-    /// </summary>
-    [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:testtrack-interface#saveCustomer", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
-    [return: System.Xml.Serialization.SoapElement("result")]
-    public int saveCustomer(long cookie, string firstName, string middleInitials, string lastName, CUser pCustomer) {
-        // The five arguments go out by position: cookie, first, middle, last, record. Any
-        // reordering silently pairs the record with the wrong name fields.
-        object[] results = this.Invoke("saveCustomer", new object[] {
-                    cookie,
-                    firstName,
-                    middleInitials,
-                    lastName,
-                    pCustomer});
-        return ((int)(results[0]));
-    }
-    
-    public System.IAsyncResult BeginsaveCustomer(long cookie, string firstName, string middleInitials, string lastName, CUser pCustomer, System.AsyncCallback callback, object asyncState) {
-        return this.BeginInvoke("saveCustomer", new object[] {
-                    cookie,
-                    firstName,
-                    middleInitials,
-                    lastName,
-                    pCustomer}, callback, asyncState);
-    }
-    
-    /// <summary>
-    /// The int from saveCustomer is a result code, not a record ID.
-    /// </summary>
-    public int EndsaveCustomer(System.IAsyncResult asyncResult) {
-        object[] results = this.EndInvoke(asyncResult);
-        return ((int)(results[0]));
-    }
-    
-    public void saveCustomerAsync(long cookie, string firstName, string middleInitials, string lastName, CUser pCustomer) {
-        this.saveCustomerAsync(cookie, firstName, middleInitials, lastName, pCustomer, null);
-    }
-    
-    public void saveCustomerAsync(long cookie, string firstName, string middleInitials, string lastName, CUser pCustomer, object userState) {
-        if ((this.saveCustomerOperationCompleted == null)) {
-            this.saveCustomerOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsaveCustomerOperationCompleted);
-        }
-        this.InvokeAsync("saveCustomer", new object[] {
-                    cookie,
-                    firstName,
-                    middleInitials,
-                    lastName,
-                    pCustomer}, this.saveCustomerOperationCompleted, userState);
-    }
-    
-    private void OnsaveCustomerOperationCompleted(object arg) {
-        if ((this.saveCustomerCompleted != null)) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.saveCustomerCompleted(this, new saveCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-        }
-    }
-    
-    /// <summary>
-    /// deleteCustomer picks the record by name parts. deleteCustomerByRecordID below picks it by
-    /// ID, and the two go to different actions.
-    /// </summary>
-    [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:testtrack-interface#deleteCustomer", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
-    [return: System.Xml.Serialization.SoapElement("result")]
-    public int deleteCustomer(long cookie, string firstName, string middleInitials, string lastName) {
-        object[] results = this.Invoke("deleteCustomer", new object[] {
-                    cookie,
-                    firstName,
-                    middleInitials,
-                    lastName});
-        return ((int)(results[0]));
-    }
-    
-    public System.IAsyncResult BegindeleteCustomer(long cookie, string firstName, string middleInitials, string lastName, System.AsyncCallback callback, object asyncState) {
-        return this.BeginInvoke("deleteCustomer", new object[] {
-                    cookie,
-                    firstName,
-                    middleInitials,
-                    lastName}, callback, asyncState);
-    }
-    
-    public int EnddeleteCustomer(System.IAsyncResult asyncResult) {
-        object[] results = this.EndInvoke(asyncResult);
-        return ((int)(results[0]));
-    }
-    
-    public void deleteCustomerAsync(long cookie, string firstName, string middleInitials, string lastName) {
-        this.deleteCustomerAsync(cookie, firstName, middleInitials, lastName, null);
-    }
-    
-    /// <summary>
-    /// This follows the same lazy delegate setup and userState uniqueness rule as every other Async
-    /// method here.
-    /// </summary>
-    public void deleteCustomerAsync(long cookie, string firstName, string middleInitials, string lastName, object userState) {
-        if ((this.deleteCustomerOperationCompleted == null)) {
-            this.deleteCustomerOperationCompleted = new System.Threading.SendOrPostCallback(this.OndeleteCustomerOperationCompleted);
-        }
-        this.InvokeAsync("deleteCustomer", new object[] {
-                    cookie,
-                    firstName,
-                    middleInitials,
-                    lastName}, this.deleteCustomerOperationCompleted, userState);
-    }
-    
-    /// <summary>
-    /// If no handler is subscribed, a failed delete is not reported anywhere.
-    /// </summary>
-    private void OndeleteCustomerOperationCompleted(object arg) {
-        if ((this.deleteCustomerCompleted != null)) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.deleteCustomerCompleted(this, new deleteCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-        }
-    }
-    
-    [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:testtrack-interface#deleteCustomerByRecordID", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
-    [return: System.Xml.Serialization.SoapElement("result")]
-    public int deleteCustomerByRecordID(long cookie, long recordID) {
-        object[] results = this.Invoke("deleteCustomerByRecordID", new object[] {
-                    cookie,
-                    recordID});
-        return ((int)(results[0]));
-    }
-    
-    public System.IAsyncResult BegindeleteCustomerByRecordID(long cookie, long recordID, System.AsyncCallback callback, object asyncState) {
-        return this.BeginInvoke("deleteCustomerByRecordID", new object[] {
-                    cookie,
-                    recordID}, callback, asyncState);
-    }
-    
-    public int EnddeleteCustomerByRecordID(System.IAsyncResult asyncResult) {
-        object[] results = this.EndInvoke(asyncResult);
-        return ((int)(results[0]));
-    }
-    
-    public void deleteCustomerByRecordIDAsync(long cookie, long recordID) {
-        this.deleteCustomerByRecordIDAsync(cookie, recordID, null);
-    }
-    
-    public void deleteCustomerByRecordIDAsync(long cookie, long recordID, object userState) {
-        if ((this.deleteCustomerByRecordIDOperationCompleted == null)) {
-            this.deleteCustomerByRecordIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OndeleteCustomerByRecordIDOperationCompleted);
-        }
-        this.InvokeAsync("deleteCustomerByRecordID", new object[] {
-                    cookie,
-                    recordID}, this.deleteCustomerByRecordIDOperationCompleted, userState);
-    }
-    
-    private void OndeleteCustomerByRecordIDOperationCompleted(object arg) {
-        if ((this.deleteCustomerByRecordIDCompleted != null)) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.deleteCustomerByRecordIDCompleted(this, new deleteCustomerByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-        }
-    }
-    
-    /// <summary>
-    /// cancelSaveCustomer takes the same cookie and recordID pair as cancelSaveUser but goes to a
-    /// different action. The two are not interchangeable.
-    /// </summary>
-    [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:testtrack-interface#cancelSaveCustomer", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
-    [return: System.Xml.Serialization.SoapElement("result")]
-    public int cancelSaveCustomer(long cookie, long recordID) {
-        object[] results = this.Invoke("cancelSaveCustomer", new object[] {
-                    cookie,
-                    recordID});
-        return ((int)(results[0]));
-    }
-    
-    public System.IAsyncResult BegincancelSaveCustomer(long cookie, long recordID, System.AsyncCallback callback, object asyncState) {
-        return this.BeginInvoke("cancelSaveCustomer", new object[] {
-                    cookie,
-                    recordID}, callback, asyncState);
-    }
-    
-    public int EndcancelSaveCustomer(System.IAsyncResult asyncResult) {
-        object[] results = this.EndInvoke(asyncResult);
-        return ((int)(results[0]));
-    }
-    
-    public void cancelSaveCustomerAsync(long cookie, long recordID) {
-        this.cancelSaveCustomerAsync(cookie, recordID, null);
-    }
-    
-    public void cancelSaveCustomerAsync(long cookie, long recordID, object userState) {
-        if ((this.cancelSaveCustomerOperationCompleted == null)) {
-            this.cancelSaveCustomerOperationCompleted = new System.Threading.SendOrPostCallback(this.OncancelSaveCustomerOperationCompleted);
-        }
-        this.InvokeAsync("cancelSaveCustomer", new object[] {
-                    cookie,
-                    recordID}, this.cancelSaveCustomerOperationCompleted, userState);
-    }
-    
-    private void OncancelSaveCustomerOperationCompleted(object arg) {
-        if ((this.cancelSaveCustomerCompleted != null)) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cancelSaveCustomerCompleted(this, new cancelSaveCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-        }
-    }
-    
-    /// <summary>
-    /// This call uses an empty SOAP action as well, so it is routed by its body element
-    /// "promoteCustomer".
-    /// </summary>
-    [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
-    [return: System.Xml.Serialization.SoapElement("result")]
-    public int promoteCustomer(long cookie, string localCustomer, string globalUser, string loginname) {
-        // The argument is named localCustomer, but the second and third arguments are still named
-        // globalUser and loginname, exactly as the server expects for promoteUser.
-        object[] results = this.Invoke("promoteCustomer", new object[] {
-                    cookie,
-                    localCustomer,
-                    globalUser,
-                    loginname});
-        return ((int)(results[0]));
-    }
-    
-    public System.IAsyncResult BeginpromoteCustomer(long cookie, string localCustomer, string globalUser, string loginname, System.AsyncCallback callback, object asyncState) {
-        return this.BeginInvoke("promoteCustomer", new object[] {
-                    cookie,
-                    localCustomer,
-                    globalUser,
-                    loginname}, callback, asyncState);
-    }
-    
-    public int EndpromoteCustomer(System.IAsyncResult asyncResult) {
-        object[] results = this.EndInvoke(asyncResult);
-        return ((int)(results[0]));
-    }
-    
-    public void promoteCustomerAsync(long cookie, string localCustomer, string globalUser, string loginname) {
-        this.promoteCustomerAsync(cookie, localCustomer, globalUser, loginname, null);
-    }
-    
-    public void promoteCustomerAsync(long cookie, string localCustomer, string globalUser, string loginname, object userState) {
-        if ((this.promoteCustomerOperationCompleted == null)) {
-            this.promoteCustomerOperationCompleted = new System.Threading.SendOrPostCallback(this.OnpromoteCustomerOperationCompleted);
-        }
-        this.InvokeAsync("promoteCustomer", new object[] {
-                    cookie,
-                    localCustomer,
-                    globalUser,
-                    loginname}, this.promoteCustomerOperationCompleted, userState);
-    }
-    
-    private void OnpromoteCustomerOperationCompleted(object arg) {
-        if ((this.promoteCustomerCompleted != null)) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.promoteCustomerCompleted(this, new promoteCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-        }
-    }
-    
-    /// <summary>
-    /// This call uses an empty SOAP action too, so it is routed by its body element
-    /// "addGlobalCustomer".
-    /// </summary>
-    [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
-    [return: System.Xml.Serialization.SoapElement("result")]
-    public int addGlobalCustomer(long cookie, CGlobalUser pUser) {
-        // This sends a CGlobalUser, not a CUser, even though the operation is named for customers.
-        object[] results = this.Invoke("addGlobalCustomer", new object[] {
-                    cookie,
-                    pUser});
-        return ((int)(results[0]));
-    }
-    
-    public System.IAsyncResult BeginaddGlobalCustomer(long cookie, CGlobalUser pUser, System.AsyncCallback callback, object asyncState) {
-        return this.BeginInvoke("addGlobalCustomer", new object[] {
-                    cookie,
-                    pUser}, callback, asyncState);
-    }
-    
-    public int EndaddGlobalCustomer(System.IAsyncResult asyncResult) {
-        object[] results = this.EndInvoke(asyncResult);
-        return ((int)(results[0]));
-    }
-    
-    public void addGlobalCustomerAsync(long cookie, CGlobalUser pUser) {
-        this.addGlobalCustomerAsync(cookie, pUser, null);
-    }
-    
-    /// <summary>
-    /// The completion delegate is created once and reused for later calls, as elsewhere. The
-    /// userState uniqueness rule applies here too.
-    /// </summary>
-    public void addGlobalCustomerAsync(long cookie, CGlobalUser pUser, object userState) {
-        if ((this.addGlobalCustomerOperationCompleted == null)) {
-            this.addGlobalCustomerOperationCompleted = new System.Threading.SendOrPostCallback(this.OnaddGlobalCustomerOperationCompleted);
-        }
-        this.InvokeAsync("addGlobalCustomer", new object[] {
-                    cookie,
-                    pUser}, this.addGlobalCustomerOperationCompleted, userState);
-    }
-}
